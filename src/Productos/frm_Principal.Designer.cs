@@ -19,23 +19,23 @@ namespace Productos
 					Conversions.ToString(
 							A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2092)),
 					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357));
-			c8c325b12392febcfa2a4701dd2b933cf.Update_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2860)
-					, text, cc594f769789dd1d6768374f8429d0b1c, ce8187fdbbcd2c81ce3e06648ac7c43a1
+			this.conexion.Update_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2860)
+					, text, nombreDelDisco, al_nombreProcesador
 					, A.c30b4ab0710a24164f90e5d0e250f306d.c1a9eb8afc558a9f7dc9db268bb6ca3b0(
 							A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2898),
 							Conversions.ToString(c1ad6a945ab087d7e3a180fe59931fc36)),
 					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2096) != 0,
 					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3503),
 					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81),
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81), c0478ff9b4d2b468be3cb50249c48456f);
-			c8c325b12392febcfa2a4701dd2b933cf.Delete_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3506),
-					cc594f769789dd1d6768374f8429d0b1c, ce8187fdbbcd2c81ce3e06648ac7c43a1,
+					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81), idBBDDCompartida);
+			this.conexion.Delete_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3506),
+					nombreDelDisco, al_nombreProcesador,
 					A.c30b4ab0710a24164f90e5d0e250f306d.c1a9eb8afc558a9f7dc9db268bb6ca3b0(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3551),
 							Conversions.ToString(c1ad6a945ab087d7e3a180fe59931fc36)));
-			Principal principal = c99c45498711932bb5c7c17dc8ff863ae;
-			OleDbConnection conexion = c16ddb025bab8dd7bed06e7bc6ff5b905;
+			Principal principal = generalprincipal;
+			OleDbConnection conexion = _conexion;
 			DataGridView dataGridView = grid_Productos;
-			principal.cargarGridProductos(conexion, ref dataGridView, ref ce90ad0f70b12ffa56399db3a0f94afa1, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2100) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2104) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2108) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2112) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2116) != 0);
+			principal.cargarGridProductos(conexion, ref dataGridView, ref bs_ProdConSinStock, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2100) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2104) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2108) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2112) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2116) != 0);
 			grid_Productos = dataGridView;
 			MostrarProducto();
 		}
@@ -43,15 +43,15 @@ namespace Productos
 		private void BuscarProducto_Click(object sender, EventArgs e)
 		{
 			Buscar.Productos productos = new Buscar.Productos();
-			string text = productos.Buscar(this.c16ddb025bab8dd7bed06e7bc6ff5b905);
+			string text = productos.Buscar(this._conexion);
 			if ((uint) Operators.CompareString(text,
 					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
 					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2120) != 0) > (uint) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2124))
 			{
-				int num = c99c45498711932bb5c7c17dc8ff863ae.Filtrar_DataGridView(
+				int num = generalprincipal.Filtrar_DataGridView(
 						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
 						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
-						ce90ad0f70b12ffa56399db3a0f94afa1, grid_Productos);
+						bs_ProdConSinStock, this.grid_Productos);
 				string text2 = Strings.Split(text,
 						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357),
 						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2128),
@@ -60,7 +60,7 @@ namespace Productos
 						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357),
 						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2140),
 						(CompareMethod) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2144))[A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2148)];
-				Principal principal = this.c99c45498711932bb5c7c17dc8ff863ae;
+				Principal principal = this.generalprincipal;
 				string textoNombre = text2;
 				string textoCodigo = text3;
 				string columnNombre = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1086);
@@ -76,14 +76,14 @@ namespace Productos
 		{
 			int num = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2152);
 			List<object> list = new List<object>();
-			DataTableReader dataTableReader = c8c325b12392febcfa2a4701dd2b933cf.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3570));
+			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3570));
 			objpanel_Prov = new PanelTactil.ObjetoPanel();
 			int num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2156);
 			objpanel_Prov.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2160) != 0;
 			objpanel_Prov.ColorBoton = ObtenerColorBoton(num2);
 			objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2164);
 			objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
-			objpanel_Prov.ColorMarcoBoton = c7dedc62a2c24b10efaf7937e72dceffe;
+			objpanel_Prov.ColorMarcoBoton = colorBorderForm;
 			objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2168);
 			objpanel_Prov.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2172), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2176));
 			objpanel_Prov.TextoBoton = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3782);
@@ -109,7 +109,7 @@ namespace Productos
 				}
 				objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2204);
 				objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
-				objpanel_Prov.ColorMarcoBoton = c7dedc62a2c24b10efaf7937e72dceffe;
+				objpanel_Prov.ColorMarcoBoton = colorBorderForm;
 				objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2208);
 				objpanel_Prov.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2212), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2216));
 				objpanel_Prov.TextoBoton = Conversions.ToString(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)]);
@@ -126,14 +126,14 @@ namespace Productos
 		{
 			int num = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2228);
 			List<object> list = new List<object>();
-			DataTableReader dataTableReader = c8c325b12392febcfa2a4701dd2b933cf.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3793));
+			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3793));
 			objpanel_Secc = new PanelTactil.ObjetoPanel();
 			int num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2232);
 			objpanel_Secc.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2236) != 0;
 			objpanel_Secc.ColorBoton = ObtenerColorBoton(num2);
 			objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2240);
 			objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
-			objpanel_Secc.ColorMarcoBoton = c7dedc62a2c24b10efaf7937e72dceffe;
+			objpanel_Secc.ColorMarcoBoton = colorBorderForm;
 			objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2244);
 			objpanel_Secc.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2248), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2252));
 			objpanel_Secc.TextoBoton = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3997);
@@ -159,7 +159,7 @@ namespace Productos
 				}
 				objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2280);
 				objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
-				objpanel_Secc.ColorMarcoBoton = c7dedc62a2c24b10efaf7937e72dceffe;
+				objpanel_Secc.ColorMarcoBoton = colorBorderForm;
 				objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2284);
 				objpanel_Secc.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2288), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2292));
 				objpanel_Secc.TextoBoton = Conversions.ToString(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)]);
@@ -219,7 +219,7 @@ namespace Productos
 				text = proveedor.c1ad6a945ab087d7e3a180fe59931fc36;
 				lblFiltro.Text = proveedor.c4ed5d485639254c5d5d39b079dd65462;
 			}
-			int num = c99c45498711932bb5c7c17dc8ff863ae.Filtrar_DataGridView(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), text, ce90ad0f70b12ffa56399db3a0f94afa1, grid_Productos);
+			int num = generalprincipal.Filtrar_DataGridView(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), text, bs_ProdConSinStock, grid_Productos);
 		}
 
 		private void Seccion_ClickBoton(object sender, object objeto)
@@ -238,7 +238,63 @@ namespace Productos
 				text = seccion.c1ad6a945ab087d7e3a180fe59931fc36;
 				lblFiltro.Text = seccion.c4ed5d485639254c5d5d39b079dd65462;
 			}
-			int num = c99c45498711932bb5c7c17dc8ff863ae.Filtrar_DataGridView(text, A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), ce90ad0f70b12ffa56399db3a0f94afa1, grid_Productos);
+			int num = generalprincipal.Filtrar_DataGridView(text, A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), bs_ProdConSinStock, grid_Productos);
+		}
+
+		internal Label lblTitulo, Label8, Label7, Label15, lblFiltro;
+		internal DataGridView grid_Productos;
+		internal Panel panelCR, Panel2, Panel3, Panel5;
+		internal ComboBox cbSeccion, cbProveedor, cbUnidadMedida;
+		internal TextBox txtSegundoImpuesto, txtCI;
+		internal GroupBox frUnidadMedida, frTPV, Frame4;
+		internal PictureBox picImagen;
+		internal PanelTactil.PanelBotones panelProveedores, panelSecciones;
+		internal Button cmdPRegional, cmdSiguiente, BuscarProducto, cmdRecargar, cmdNuevoCodigo, cmdAyuda, cmdSalir;
+
+		private void InitializeComponent()
+		{
+			lblTitulo = new Label { Name = "lblTitulo", Location = new Point(12, 9), Size = new Size(560, 30), Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold), Text = "PRODUCTOS" };
+			grid_Productos = new DataGridView { Location = new Point(12, 45), Size = new Size(560, 520), ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+			panelCR = new Panel { Location = new Point(12, 525), Size = new Size(560, 40), BackColor = Color.Gold, Visible = false };
+			cbSeccion = new ComboBox { Location = new Point(590, 45), Width = 290, DropDownStyle = ComboBoxStyle.DropDownList };
+			cbProveedor = new ComboBox { Location = new Point(590, 75), Width = 290, DropDownStyle = ComboBoxStyle.DropDownList };
+			Label8 = new Label { Name = "Label8", Location = new Point(590, 110), AutoSize = true, Text = "2º impuesto", Visible = false };
+			txtSegundoImpuesto = new TextBox { Location = new Point(680, 107), Width = 60, Visible = false };
+			Label7 = new Label { Name = "Label7", Location = new Point(745, 110), AutoSize = true, Text = "%", Visible = false };
+			Label15 = new Label { Name = "Label15", Location = new Point(590, 140), AutoSize = true, Text = "CI", Visible = false };
+			txtCI = new TextBox { Location = new Point(680, 137), Width = 100, Visible = false };
+			cbUnidadMedida = new ComboBox { Location = new Point(10, 20), Width = 200 };
+			frUnidadMedida = new GroupBox { Name = "frUnidadMedida", Location = new Point(590, 165), Size = new Size(290, 55), Text = "Unidad de medida", Visible = false };
+			picImagen = new PictureBox { Size = new Size(120, 80), BorderStyle = BorderStyle.FixedSingle, Visible = false };
+			Panel2 = new Panel { Location = new Point(590, 228), Size = new Size(290, 2), BorderStyle = BorderStyle.FixedSingle, Visible = false };
+			Panel5 = new Panel { Location = new Point(590, 325), Size = new Size(290, 2), BorderStyle = BorderStyle.FixedSingle, Visible = false };
+			Panel3 = new Panel { Location = new Point(590, 330), Size = new Size(290, 184), Visible = false };
+			panelProveedores = new PanelTactil.PanelBotones { Location = new Point(6, 18), Size = new Size(278, 50) };
+			panelSecciones = new PanelTactil.PanelBotones { Location = new Point(6, 70), Size = new Size(278, 90) };
+			lblFiltro = new Label { Location = new Point(6, 162), Size = new Size(278, 18) };
+			frTPV = new GroupBox { Name = "frTPV", Size = new Size(290, 184), Text = "TPV", Visible = false };
+			cmdPRegional = new Button { Name = "cmdPRegional", Location = new Point(8, 16), Size = new Size(180, 28), Text = "Configuración regional" };
+			Frame4 = new GroupBox { Name = "Frame4", Location = new Point(590, 518), Size = new Size(290, 50), Text = "Configuración" };
+			cmdSiguiente = new Button { Name = "cmdSiguiente", Location = new Point(12, 575), Size = new Size(95, 32), Text = "Siguiente" };
+			BuscarProducto = new Button { Name = "BuscarProducto", Location = new Point(112, 575), Size = new Size(95, 32), Text = "Buscar" };
+			cmdRecargar = new Button { Name = "cmdRecargar", Location = new Point(212, 575), Size = new Size(95, 32), Text = "Recargar" };
+			cmdNuevoCodigo = new Button { Name = "cmdNuevoCodigo", Location = new Point(312, 575), Size = new Size(95, 32), Text = "Nuevo código", Visible = false };
+			cmdAyuda = new Button { Name = "cmdAyuda", Location = new Point(412, 575), Size = new Size(95, 32), Text = "Ayuda" };
+			cmdSalir = new Button { Name = "cmdSalir", Location = new Point(785, 575), Size = new Size(95, 32), Text = "Salir" };
+			frUnidadMedida.Controls.Add(cbUnidadMedida);
+			frTPV.Controls.AddRange(new Control[] { panelProveedores, panelSecciones, lblFiltro });
+			Frame4.Controls.Add(cmdPRegional);
+			cmdSiguiente.Click += cmdSiguiente_Click;
+			BuscarProducto.Click += BuscarProducto_Click;
+			cmdRecargar.Click += cmdRecargar_Click;
+			cmdNuevoCodigo.Click += cmdNuevoCodigo_Click;
+			cmdAyuda.Click += cmdAyuda_Click;
+			cmdPRegional.Click += cmdPRegional_Click;
+			cmdSalir.Click += cmdSalir_Click;
+			ClientSize = new Size(892, 615);
+			Controls.AddRange(new Control[] { panelCR, grid_Productos, lblTitulo, cbSeccion, cbProveedor, Label8, txtSegundoImpuesto, Label7, Label15, txtCI, frUnidadMedida, frTPV, picImagen, Panel2, Panel3, Panel5, Frame4, cmdSiguiente, BuscarProducto, cmdRecargar, cmdNuevoCodigo, cmdAyuda, cmdSalir });
+			Name = "frm_Principal";
+			Text = "Productos";
 		}
 	}
 }

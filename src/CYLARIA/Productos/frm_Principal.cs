@@ -174,7 +174,7 @@ namespace Productos
         public bool estaEnCR()
         {
             bool estaEnCapaRed = false;
-            var q_capaRed = conexion.ConsultaBD_DataTableReader("select rpad('X',length(codproducto),'X') as codigoProducto from cr.productos_CR where idProducto=0000" + (char)39 + " and codProducto=0000" + (char)39 + "");
+            var q_capaRed = conexion.ConsultaBD_DataTableReader("select rpad('X',length(codproducto),'X') as codigoProducto from cr.productos_CR where idProducto='0000" + (char)39 + " and codProducto='0000" + (char)39 + "");
             if (q_capaRed.Read())
             {
                 if (Information.IsDBNull(q_capaRed["codigoProducto"]) == false)
@@ -244,6 +244,101 @@ namespace Productos
                 grid_Productos.Refresh();
                 MostrarProducto();
             }
+        }
+
+        private bool verMI, verProgramaMater, verCitas, VieneDeMigracion, restriccionModificar, usarMultiplesResponsables, inicio, modoTPV, masDeUnProyectoBBDD, estamosEnMemoria, estaEnCapaRed;
+        private string tipoImpresora, idPaisGenerico, idTipoIdentGenerico, tipoInformeSeguimientoExistencias, lineaPorTicketEnInforme, idBBDDCompartida, navegadorNoPrg, nombreDelDisco, al_nombreProcesador, cadenaTratada, nombreBD, idiomaTrad, nombreFicheroInformeMigracion, idPaisEmpresaGeneral, respuestaLocalizacionOriginal;
+        private DataSet dsExportaciones;
+        private BindingSource bs_ProdConSinStock;
+        private Principal generalprincipal;
+        private VariablesIniciales variablesIniciales;
+        private OleDbConnection conexionInformes, _conexion;
+        private Redimensionar ReDim;
+        private PanelTactil.ObjetoPanel valObjpanel_Prov, valObjpanel_Secc;
+        private object resultadoProgTPV, c1ad6a945ab087d7e3a180fe59931fc36;
+        private ConexionBD conexion;
+        private Utilidades1 u;
+        private System.Drawing.Color colorBorderForm;
+
+        private void lanzarPrincipal()
+        {
+            InitializeComponent();
+        }
+
+        private void CargarIdiomaSeleccionado()
+        {
+            if (string.IsNullOrEmpty(idiomaTrad))
+                return;
+            var q = new ConexionBD(_conexion).ConsultaBD_DataTableReader("select control, texto from traducciones where formulario='" + Name + "' and idioma='" + idiomaTrad + "'");
+            while (q.Read())
+            {
+                foreach (Control control in Controls.Find(Conversions.ToString(q["control"]), true))
+                    control.Text = Conversions.ToString(q["texto"]);
+            }
+        }
+
+        private void comListas1()
+        {
+            var q = conexion.ConsultaBD_DataTableReader("select distinct unidad from productos order by unidad");
+            cbUnidadMedida.Items.Clear();
+            while (q.Read())
+                cbUnidadMedida.Items.Add(q["unidad"]);
+        }
+
+        private void CargaNombreBotones()
+        {
+            CargarProveedores();
+            CargarSecciones();
+        }
+
+        private void MostrarProducto()
+        {
+            if (ReferenceEquals(grid_Productos.CurrentRow, null))
+                return;
+            var fila = (DataRowView)grid_Productos.CurrentRow.DataBoundItem;
+            c1ad6a945ab087d7e3a180fe59931fc36 = fila["idProducto"];
+            cbSeccion.SelectedValue = fila["idseccion"];
+            cbProveedor.SelectedValue = fila["idproveedor"];
+            cbUnidadMedida.Text = Conversions.ToString(fila["unidad"]);
+            txtSegundoImpuesto.Text = Conversions.ToString(fila["impuesto2"]);
+            txtCI.Text = Conversions.ToString(fila["ci"]);
+        }
+
+        private void frm_Principal_Shown(object sender, EventArgs e)
+        {
+            inicio = false;
+            ReDim.RedimensionarFormulario(this);
+        }
+
+        private void frm_Principal_Resize(object sender, EventArgs e)
+        {
+            if (!inicio)
+                ReDim.RedimensionarFormulario(this);
+        }
+
+        private void frm_Principal_ResizeBegin(object sender, EventArgs e)
+        {
+            SuspendLayout();
+        }
+
+        private void frm_Principal_ResizeEnd(object sender, EventArgs e)
+        {
+            ResumeLayout();
+        }
+
+        private void frm_Principal_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            conexionInformes.Close();
+        }
+
+        private void cmdRecargar_Click(object sender, EventArgs e)
+        {
+            RecargarProductos();
+        }
+
+        private void cmdNuevoCodigo_Click(object sender, EventArgs e)
+        {
+            new frm_ProductoTexTallaColor(_conexion).Show();
         }
     }
 }
