@@ -209,14 +209,13 @@ namespace Productos.Tests
 		public void J7_AyudaAbreLaPaginaDeProductos()
 		{
 			string visor = Path.Combine(Path.GetTempPath(), "visor" + Guid.NewGuid().ToString("N"));
-			File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"$0.txt\"\n");
+			File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.txt\"\n");
 			Process.Start("chmod", "+x " + visor).WaitForExit();
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
 			using (frm_Principal f = Abrir())
 				f.cmdAyuda.PerformClick();
 			for (int i = 0; i < 50 && !File.Exists(visor + ".txt"); i++)
 				System.Threading.Thread.Sleep(100);
-			System.Threading.Thread.Sleep(200);
 			string pagina = Path.GetFullPath(File.ReadAllText(visor + ".txt").Trim());
 			Assert.True(File.Exists(pagina));
 			Assert.EndsWith(Path.Combine("Ayudaproductos", "Productos", "ayuda.htm"), pagina);
