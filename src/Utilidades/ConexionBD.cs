@@ -21,12 +21,12 @@ namespace Utilidades
 		{
 			ConsultaBD_DataTable("update " + tabla + " set " + campos.TrimEnd('|').Replace("|", ", ") + " where " + condicion);
 			if (registrar)
-				ConsultaBD_DataTable("insert into registro_local (tabla, accion, condicion, anterior, nuevo, disco, procesador, idbbddcompartida) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", tabla, accion, condicion, anterior, nuevo, disco, procesador, idBBDDCompartida);
+				ConsultaBD_DataTable("insert into registro_local (tabla, accion, condicion, anterior, nuevo, disco, procesador, idbbddcompartida) values (?, ?, ?, ?, ?, ?, ?, ?)", tabla, accion, condicion, anterior, nuevo, disco, procesador, idBBDDCompartida);
 		}
 
 		public void Delete_BD_Local(string tabla, string disco, string procesador, string condicion)
 		{
-			ConsultaBD_DataTable("delete from " + tabla + " where " + condicion + " and disco=@p0 and procesador=@p1", disco, procesador);
+			ConsultaBD_DataTable("delete from " + tabla + " where " + condicion + " and disco=? and procesador=?", disco, procesador);
 		}
 
 		internal DataTable ConsultaBD_DataTable(string sql, params object[] valores)
@@ -35,21 +35,26 @@ namespace Utilidades
 			if (!abierta)
 				conexion.Open();
 			var tabla = new DataTable();
-			using (var comando = conexion.CreateCommand())
+			try
 			{
-				comando.CommandText = sql;
-				for (int i = 0; i < valores.Length; i++)
+				using (var comando = conexion.CreateCommand())
 				{
-					var parametro = comando.CreateParameter();
-					parametro.ParameterName = "@p" + i;
-					parametro.Value = valores[i];
-					comando.Parameters.Add(parametro);
+					comando.CommandText = sql;
+					for (int i = 0; i < valores.Length; i++)
+					{
+						var parametro = comando.CreateParameter();
+						parametro.Value = valores[i];
+						comando.Parameters.Add(parametro);
+					}
+					using (var lector = comando.ExecuteReader())
+						tabla.Load(lector);
 				}
-				using (var lector = comando.ExecuteReader())
-					tabla.Load(lector);
 			}
-			if (!abierta)
-				conexion.Close();
+			finally
+			{
+				if (!abierta)
+					conexion.Close();
+			}
 			return tabla;
 		}
 	}
