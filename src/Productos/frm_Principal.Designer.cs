@@ -14,28 +14,28 @@ namespace Productos
 	{
 		private void RecargarProductos()
 		{
-			string text = A.c951f7217b51afd3ba3891e712a734ad5.c1a9eb8afc558a9f7dc9db268bb6ca3b0(
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3488),
+			string text = string.Concat(
+					Textos.Obtener(3488),
 					Conversions.ToString(
-							A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2092)),
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357));
-			this.conexion.Update_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2860)
+							Numeros.Entero(2092)),
+					Textos.Obtener(2357));
+			this.conexion.Update_BD_Local(Textos.Obtener(2860)
 					, text, nombreDelDisco, al_nombreProcesador
-					, A.c30b4ab0710a24164f90e5d0e250f306d.c1a9eb8afc558a9f7dc9db268bb6ca3b0(
-							A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2898),
-							Conversions.ToString(c1ad6a945ab087d7e3a180fe59931fc36)),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2096) != 0,
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3503),
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81),
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81), idBBDDCompartida);
-			this.conexion.Delete_BD_Local(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3506),
+					, string.Concat(
+							Textos.Obtener(2898),
+							Conversions.ToString(id)),
+					Numeros.Entero(2096) != 0,
+					Textos.Obtener(3503),
+					Textos.Obtener(81),
+					Textos.Obtener(81), idBBDDCompartida);
+			this.conexion.Delete_BD_Local(Textos.Obtener(3506),
 					nombreDelDisco, al_nombreProcesador,
-					A.c30b4ab0710a24164f90e5d0e250f306d.c1a9eb8afc558a9f7dc9db268bb6ca3b0(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3551),
-							Conversions.ToString(c1ad6a945ab087d7e3a180fe59931fc36)));
+					string.Concat(Textos.Obtener(3551),
+							Conversions.ToString(id)));
 			Principal principal = generalprincipal;
 			OleDbConnection conexion = _conexion;
 			DataGridView dataGridView = grid_Productos;
-			principal.cargarGridProductos(conexion, ref dataGridView, ref bs_ProdConSinStock, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2100) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2104) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2108) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2112) != 0, A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2116) != 0);
+			principal.cargarGridProductos(conexion, ref dataGridView, ref bs_ProdConSinStock, Numeros.Entero(2100) != 0, Numeros.Entero(2104) != 0, Numeros.Entero(2108) != 0, Numeros.Entero(2112) != 0, Numeros.Entero(2116) != 0);
 			grid_Productos = dataGridView;
 			MostrarProducto();
 		}
@@ -45,26 +45,26 @@ namespace Productos
 			Buscar.Productos productos = new Buscar.Productos();
 			string text = productos.Buscar(this._conexion);
 			if ((uint) Operators.CompareString(text,
-					A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2120) != 0) > (uint) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2124))
+					Textos.Obtener(1182),
+					Numeros.Entero(2120) != 0) > (uint) Numeros.Entero(2124))
 			{
 				int num = generalprincipal.Filtrar_DataGridView(
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182),
+						Textos.Obtener(1182),
+						Textos.Obtener(1182),
 						bs_ProdConSinStock, this.grid_Productos);
 				string text2 = Strings.Split(text,
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357),
-						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2128),
-						(CompareMethod) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2132))[A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2136)];
+						Textos.Obtener(2357),
+						Numeros.Entero(2128),
+						(CompareMethod) Numeros.Entero(2132))[Numeros.Entero(2136)];
 				string text3 = Strings.Split(text,
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(2357),
-						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2140),
-						(CompareMethod) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2144))[A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2148)];
+						Textos.Obtener(2357),
+						Numeros.Entero(2140),
+						(CompareMethod) Numeros.Entero(2144))[Numeros.Entero(2148)];
 				Principal principal = this.generalprincipal;
 				string textoNombre = text2;
 				string textoCodigo = text3;
-				string columnNombre = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1086);
-				string columnCodigoNuevo = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1507);
+				string columnNombre = Textos.Obtener(1086);
+				string columnCodigoNuevo = Textos.Obtener(1507);
 				DataGridView grid_Productos = this.grid_Productos;
 				bool flag = principal.BuscarEnGrid(textoNombre, textoCodigo, columnNombre, columnCodigoNuevo, ref grid_Productos);
 				this.grid_Productos = grid_Productos;
@@ -74,100 +74,100 @@ namespace Productos
 
 		private void CargarProveedores()
 		{
-			int num = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2152);
+			int num = Numeros.Entero(2152);
 			List<object> list = new List<object>();
-			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3570));
+			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(Textos.Obtener(3570));
 			objpanel_Prov = new PanelTactil.ObjetoPanel();
-			int num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2156);
-			objpanel_Prov.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2160) != 0;
+			int num2 = num % Numeros.Entero(2156);
+			objpanel_Prov.VisibleLabel = Numeros.Entero(2160) != 0;
 			objpanel_Prov.ColorBoton = ObtenerColorBoton(num2);
-			objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2164);
+			objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2164);
 			objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
 			objpanel_Prov.ColorMarcoBoton = colorBorderForm;
-			objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2168);
-			objpanel_Prov.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2172), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2176));
-			objpanel_Prov.TextoBoton = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3782);
-			objpanel_Prov.Anchor = (AnchorStyles) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2180);
-			objpanel_Prov.Valor = A.c6b1ab04333d49b5e6232077b61658440.c28127f2a956a6c3584b7357f95fc7033;
+			objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) Numeros.Entero(2168);
+			objpanel_Prov.FuenteTextoBoton = new Font(Textos.Obtener(212), Numeros.Real(2172), (FontStyle) Numeros.Entero(2176));
+			objpanel_Prov.TextoBoton = Textos.Obtener(3782);
+			objpanel_Prov.Anchor = (AnchorStyles) Numeros.Entero(2180);
+			objpanel_Prov.Valor = DBNull.Value;
 			objpanel_Prov.ClickBoton += Proveedor_ClickBoton;
 			list.Add(objpanel_Prov);
-			num = checked(num + A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2184));
+			num = checked(num + Numeros.Entero(2184));
 			while (dataTableReader.Read())
 			{
 				objpanel_Prov = new PanelTactil.ObjetoPanel();
-				objpanel_Prov.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2188) != 0;
+				objpanel_Prov.VisibleLabel = Numeros.Entero(2188) != 0;
 				if (dataTableReader[
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1479)].ToString().Length >
-						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2192))
+						Textos.Obtener(1479)].ToString().Length >
+						Numeros.Entero(2192))
 				{
-					objpanel_Prov.ColorBoton = Color.FromArgb(A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2196), Color.FromArgb(Conversions.ToInteger(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1479)])));
+					objpanel_Prov.ColorBoton = Color.FromArgb(Numeros.Entero(2196), Color.FromArgb(Conversions.ToInteger(dataTableReader[Textos.Obtener(1479)])));
 				}
 				else
 				{
-					num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2200);
+					num2 = num % Numeros.Entero(2200);
 					objpanel_Prov.ColorBoton = ObtenerColorBoton(num2);
 				}
-				objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2204);
+				objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2204);
 				objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
 				objpanel_Prov.ColorMarcoBoton = colorBorderForm;
-				objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2208);
-				objpanel_Prov.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2212), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2216));
-				objpanel_Prov.TextoBoton = Conversions.ToString(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)]);
-				objpanel_Prov.Anchor = (AnchorStyles) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2220);
-				objpanel_Prov.Valor = new c4eceb9565f39c78397a5739ac7afbbb6(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1086)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1404)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1468)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1099)].ToString());
+				objpanel_Prov.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) Numeros.Entero(2208);
+				objpanel_Prov.FuenteTextoBoton = new Font(Textos.Obtener(212), Numeros.Real(2212), (FontStyle) Numeros.Entero(2216));
+				objpanel_Prov.TextoBoton = Conversions.ToString(dataTableReader[Textos.Obtener(906)]);
+				objpanel_Prov.Anchor = (AnchorStyles) Numeros.Entero(2220);
+				objpanel_Prov.Valor = new Proveedor(dataTableReader[Textos.Obtener(1086)].ToString(), dataTableReader[Textos.Obtener(906)].ToString(), dataTableReader[Textos.Obtener(1404)].ToString(), dataTableReader[Textos.Obtener(1468)].ToString(), dataTableReader[Textos.Obtener(1099)].ToString());
 				objpanel_Prov.ClickBoton += Proveedor_ClickBoton;
 				list.Add(objpanel_Prov);
-				num = checked(num + A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2224));
+				num = checked(num + Numeros.Entero(2224));
 			}
 			panelProveedores.MostrarLista(list);
 		}
 
 		private void CargarSecciones()
 		{
-			int num = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2228);
+			int num = Numeros.Entero(2228);
 			List<object> list = new List<object>();
-			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3793));
+			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(Textos.Obtener(3793));
 			objpanel_Secc = new PanelTactil.ObjetoPanel();
-			int num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2232);
-			objpanel_Secc.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2236) != 0;
+			int num2 = num % Numeros.Entero(2232);
+			objpanel_Secc.VisibleLabel = Numeros.Entero(2236) != 0;
 			objpanel_Secc.ColorBoton = ObtenerColorBoton(num2);
-			objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2240);
+			objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2240);
 			objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
 			objpanel_Secc.ColorMarcoBoton = colorBorderForm;
-			objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2244);
-			objpanel_Secc.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2248), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2252));
-			objpanel_Secc.TextoBoton = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(3997);
-			objpanel_Secc.Anchor = (AnchorStyles) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2256);
-			objpanel_Secc.Valor = A.c6b1ab04333d49b5e6232077b61658440.c28127f2a956a6c3584b7357f95fc7033;
+			objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) Numeros.Entero(2244);
+			objpanel_Secc.FuenteTextoBoton = new Font(Textos.Obtener(212), Numeros.Real(2248), (FontStyle) Numeros.Entero(2252));
+			objpanel_Secc.TextoBoton = Textos.Obtener(3997);
+			objpanel_Secc.Anchor = (AnchorStyles) Numeros.Entero(2256);
+			objpanel_Secc.Valor = DBNull.Value;
 			objpanel_Secc.ClickBoton += Seccion_ClickBoton;
 			list.Add(objpanel_Secc);
-			num = checked(num + A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2260));
+			num = checked(num + Numeros.Entero(2260));
 			while (dataTableReader.Read())
 			{
 				objpanel_Secc = new PanelTactil.ObjetoPanel();
-				objpanel_Secc.VisibleLabel = A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2264) != 0;
+				objpanel_Secc.VisibleLabel = Numeros.Entero(2264) != 0;
 				if (dataTableReader[
-						A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1479)].ToString().Length >
-						A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2268))
+						Textos.Obtener(1479)].ToString().Length >
+						Numeros.Entero(2268))
 				{
-					objpanel_Secc.ColorBoton = Color.FromArgb(A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2272), Color.FromArgb(Conversions.ToInteger(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1479)])));
+					objpanel_Secc.ColorBoton = Color.FromArgb(Numeros.Entero(2272), Color.FromArgb(Conversions.ToInteger(dataTableReader[Textos.Obtener(1479)])));
 				}
 				else
 				{
-					num2 = num % A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2276);
+					num2 = num % Numeros.Entero(2276);
 					objpanel_Secc.ColorBoton = ObtenerColorBoton(num2);
 				}
-				objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2280);
+				objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2280);
 				objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
 				objpanel_Secc.ColorMarcoBoton = colorBorderForm;
-				objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2284);
-				objpanel_Secc.FuenteTextoBoton = new Font(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(212), A.c6cce473baeeae476c9cb7a06e78e132a.cc75caed4050cca2899710f0784be1f36(2288), (FontStyle) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2292));
-				objpanel_Secc.TextoBoton = Conversions.ToString(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)]);
-				objpanel_Secc.Anchor = (AnchorStyles) A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2296);
-				objpanel_Secc.Valor = new c7b7e77d75a2185c8290cb276a7f65dbe(dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1086)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(906)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1404)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1468)].ToString(), dataTableReader[A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1099)].ToString());
+				objpanel_Secc.ModoTamañoImagenPictureBox = (PictureBoxSizeMode) Numeros.Entero(2284);
+				objpanel_Secc.FuenteTextoBoton = new Font(Textos.Obtener(212), Numeros.Real(2288), (FontStyle) Numeros.Entero(2292));
+				objpanel_Secc.TextoBoton = Conversions.ToString(dataTableReader[Textos.Obtener(906)]);
+				objpanel_Secc.Anchor = (AnchorStyles) Numeros.Entero(2296);
+				objpanel_Secc.Valor = new Seccion(dataTableReader[Textos.Obtener(1086)].ToString(), dataTableReader[Textos.Obtener(906)].ToString(), dataTableReader[Textos.Obtener(1404)].ToString(), dataTableReader[Textos.Obtener(1468)].ToString(), dataTableReader[Textos.Obtener(1099)].ToString());
 				objpanel_Secc.ClickBoton += Seccion_ClickBoton;
 				list.Add(objpanel_Secc);
-				num = checked(num + A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2300));
+				num = checked(num + Numeros.Entero(2300));
 			}
 			panelSecciones.MostrarLista(list);
 		}
@@ -177,26 +177,26 @@ namespace Productos
 			Color result = default(Color);
 			object left = indice;
 			if (Operators.ConditionalCompareObjectEqual(left,
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2304),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2308) != 0))
+					Numeros.Entero(2304),
+					Numeros.Entero(2308) != 0))
 			{
 				result = Color.Aquamarine;
 			}
 			else if (Operators.ConditionalCompareObjectEqual(left,
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2312),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2316) != 0))
+					Numeros.Entero(2312),
+					Numeros.Entero(2316) != 0))
 			{
 				result = Color.Khaki;
 			}
 			else if (Operators.ConditionalCompareObjectEqual(left,
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2320),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2324) != 0))
+					Numeros.Entero(2320),
+					Numeros.Entero(2324) != 0))
 			{
 				result = Color.Coral;
 			}
 			else if (Operators.ConditionalCompareObjectEqual(left,
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2328),
-					A.c6cce473baeeae476c9cb7a06e78e132a.cd6d6f34d2c82c9c9b04e8336c1ee6609(2332) != 0))
+					Numeros.Entero(2328),
+					Numeros.Entero(2332) != 0))
 			{
 				result = Color.Beige;
 			}
@@ -206,39 +206,39 @@ namespace Productos
 		private void Proveedor_ClickBoton(object sender, object objeto)
 		{
 			PanelTactil.ObjetoPanel objetoPanel = new PanelTactil.ObjetoPanel();
-			objetoPanel = A.cc0f5dbd96ef65bdbc11c5a3cfe4c9e7a.c4678a0e0dda83613614b5be934430884(objeto);
+			objetoPanel = (PanelTactil.ObjetoPanel) objeto;
 			string text;
-			if ((object) objetoPanel.Valor == A.c6b1ab04333d49b5e6232077b61658440.c28127f2a956a6c3584b7357f95fc7033)
+			if ((object) objetoPanel.Valor == DBNull.Value)
 			{
-				text = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182);
-				lblFiltro.Text = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81);
+				text = Textos.Obtener(1182);
+				lblFiltro.Text = Textos.Obtener(81);
 			}
 			else
 			{
-				c4eceb9565f39c78397a5739ac7afbbb6 proveedor = (c4eceb9565f39c78397a5739ac7afbbb6) objetoPanel.Valor;
-				text = proveedor.c1ad6a945ab087d7e3a180fe59931fc36;
-				lblFiltro.Text = proveedor.c4ed5d485639254c5d5d39b079dd65462;
+				Proveedor proveedor = (Proveedor) objetoPanel.Valor;
+				text = proveedor.id;
+				lblFiltro.Text = proveedor.nombre;
 			}
-			int num = generalprincipal.Filtrar_DataGridView(A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), text, bs_ProdConSinStock, grid_Productos);
+			int num = generalprincipal.Filtrar_DataGridView(Textos.Obtener(1182), text, bs_ProdConSinStock, grid_Productos);
 		}
 
 		private void Seccion_ClickBoton(object sender, object objeto)
 		{
 			PanelTactil.ObjetoPanel objetoPanel = new PanelTactil.ObjetoPanel();
-			objetoPanel = A.cc0f5dbd96ef65bdbc11c5a3cfe4c9e7a.c4678a0e0dda83613614b5be934430884(objeto);
+			objetoPanel = (PanelTactil.ObjetoPanel) objeto;
 			string text;
-			if ((object) objetoPanel.Valor == A.c6b1ab04333d49b5e6232077b61658440.c28127f2a956a6c3584b7357f95fc7033)
+			if ((object) objetoPanel.Valor == DBNull.Value)
 			{
-				text = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182);
-				lblFiltro.Text = A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(81);
+				text = Textos.Obtener(1182);
+				lblFiltro.Text = Textos.Obtener(81);
 			}
 			else
 			{
-				c7b7e77d75a2185c8290cb276a7f65dbe seccion = (c7b7e77d75a2185c8290cb276a7f65dbe) objetoPanel.Valor;
-				text = seccion.c1ad6a945ab087d7e3a180fe59931fc36;
-				lblFiltro.Text = seccion.c4ed5d485639254c5d5d39b079dd65462;
+				Seccion seccion = (Seccion) objetoPanel.Valor;
+				text = seccion.id;
+				lblFiltro.Text = seccion.nombre;
 			}
-			int num = generalprincipal.Filtrar_DataGridView(text, A.c8bc10cb5d25b7161c1a6f181b2f5607a.c2116125bdef47f9f4bdc5304693b00c1(1182), bs_ProdConSinStock, grid_Productos);
+			int num = generalprincipal.Filtrar_DataGridView(text, Textos.Obtener(1182), bs_ProdConSinStock, grid_Productos);
 		}
 
 		internal Label lblTitulo, Label8, Label7, Label15, lblFiltro;

@@ -255,7 +255,7 @@ namespace Productos
         private OleDbConnection conexionInformes, _conexion;
         private Redimensionar ReDim;
         private PanelTactil.ObjetoPanel valObjpanel_Prov, valObjpanel_Secc;
-        private object resultadoProgTPV, c1ad6a945ab087d7e3a180fe59931fc36;
+        private object resultadoProgTPV, id;
         private ConexionBD conexion;
         private Utilidades1 u;
         private System.Drawing.Color colorBorderForm;
@@ -296,7 +296,7 @@ namespace Productos
             if (ReferenceEquals(grid_Productos.CurrentRow, null))
                 return;
             var fila = (DataRowView)grid_Productos.CurrentRow.DataBoundItem;
-            c1ad6a945ab087d7e3a180fe59931fc36 = fila["idProducto"];
+            id = fila["idProducto"];
             cbSeccion.SelectedValue = fila["idseccion"];
             cbProveedor.SelectedValue = fila["idproveedor"];
             cbUnidadMedida.Text = Conversions.ToString(fila["unidad"]);
