@@ -14,13 +14,13 @@ namespace Productos
 	{
 		private void RecargarProductos()
 		{
-			string text = string.Concat(
+			string campos = string.Concat(
 					Textos.Obtener(3488),
 					Conversions.ToString(
 							Numeros.Entero(2092)),
 					Textos.Obtener(2357));
 			this.conexion.Update_BD_Local(Textos.Obtener(2860)
-					, text, nombreDelDisco, al_nombreProcesador
+					, campos, nombreDelDisco, al_nombreProcesador
 					, string.Concat(
 							Textos.Obtener(2898),
 							Conversions.ToString(id)),
@@ -32,55 +32,44 @@ namespace Productos
 					nombreDelDisco, al_nombreProcesador,
 					string.Concat(Textos.Obtener(3551),
 							Conversions.ToString(id)));
-			Principal principal = generalprincipal;
-			OleDbConnection conexion = _conexion;
-			DataGridView dataGridView = grid_Productos;
-			principal.cargarGridProductos(conexion, ref dataGridView, ref bs_ProdConSinStock, Numeros.Entero(2100) != 0, Numeros.Entero(2104) != 0, Numeros.Entero(2108) != 0, Numeros.Entero(2112) != 0, Numeros.Entero(2116) != 0);
-			grid_Productos = dataGridView;
+			generalprincipal.cargarGridProductos(_conexion, ref grid_Productos, ref bs_ProdConSinStock, Numeros.Entero(2100) != 0, Numeros.Entero(2104) != 0, Numeros.Entero(2108) != 0, Numeros.Entero(2112) != 0, Numeros.Entero(2116) != 0);
 			MostrarProducto();
 		}
 
 		private void BuscarProducto_Click(object sender, EventArgs e)
 		{
 			Buscar.Productos productos = new Buscar.Productos();
-			string text = productos.Buscar(this._conexion);
-			if ((uint) Operators.CompareString(text,
+			string resultado = productos.Buscar(this._conexion);
+			if ((uint) Operators.CompareString(resultado,
 					Textos.Obtener(1182),
 					Numeros.Entero(2120) != 0) > (uint) Numeros.Entero(2124))
 			{
-				int num = generalprincipal.Filtrar_DataGridView(
+				generalprincipal.Filtrar_DataGridView(
 						Textos.Obtener(1182),
 						Textos.Obtener(1182),
 						bs_ProdConSinStock, this.grid_Productos);
-				string text2 = Strings.Split(text,
+				string textoNombre = Strings.Split(resultado,
 						Textos.Obtener(2357),
 						Numeros.Entero(2128),
 						(CompareMethod) Numeros.Entero(2132))[Numeros.Entero(2136)];
-				string text3 = Strings.Split(text,
+				string textoCodigo = Strings.Split(resultado,
 						Textos.Obtener(2357),
 						Numeros.Entero(2140),
 						(CompareMethod) Numeros.Entero(2144))[Numeros.Entero(2148)];
-				Principal principal = this.generalprincipal;
-				string textoNombre = text2;
-				string textoCodigo = text3;
-				string columnNombre = Textos.Obtener(1086);
-				string columnCodigoNuevo = Textos.Obtener(1507);
-				DataGridView grid_Productos = this.grid_Productos;
-				bool flag = principal.BuscarEnGrid(textoNombre, textoCodigo, columnNombre, columnCodigoNuevo, ref grid_Productos);
-				this.grid_Productos = grid_Productos;
+				generalprincipal.BuscarEnGrid(textoNombre, textoCodigo, Textos.Obtener(1086), Textos.Obtener(1507), ref grid_Productos);
 				MostrarProducto();
 			}
 		}
 
 		private void CargarProveedores()
 		{
-			int num = Numeros.Entero(2152);
+			int contador = Numeros.Entero(2152);
 			List<object> list = new List<object>();
 			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(Textos.Obtener(3570));
 			objpanel_Prov = new PanelTactil.ObjetoPanel();
-			int num2 = num % Numeros.Entero(2156);
+			int indiceColor = contador % Numeros.Entero(2156);
 			objpanel_Prov.VisibleLabel = Numeros.Entero(2160) != 0;
-			objpanel_Prov.ColorBoton = ObtenerColorBoton(num2);
+			objpanel_Prov.ColorBoton = ObtenerColorBoton(indiceColor);
 			objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2164);
 			objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
 			objpanel_Prov.ColorMarcoBoton = colorBorderForm;
@@ -91,7 +80,7 @@ namespace Productos
 			objpanel_Prov.Valor = DBNull.Value;
 			objpanel_Prov.ClickBoton += Proveedor_ClickBoton;
 			list.Add(objpanel_Prov);
-			num = checked(num + Numeros.Entero(2184));
+			contador = checked(contador + Numeros.Entero(2184));
 			while (dataTableReader.Read())
 			{
 				objpanel_Prov = new PanelTactil.ObjetoPanel();
@@ -104,8 +93,8 @@ namespace Productos
 				}
 				else
 				{
-					num2 = num % Numeros.Entero(2200);
-					objpanel_Prov.ColorBoton = ObtenerColorBoton(num2);
+					indiceColor = contador % Numeros.Entero(2200);
+					objpanel_Prov.ColorBoton = ObtenerColorBoton(indiceColor);
 				}
 				objpanel_Prov.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2204);
 				objpanel_Prov.ColorLetraLabel = lblTitulo.ForeColor;
@@ -117,20 +106,20 @@ namespace Productos
 				objpanel_Prov.Valor = new Proveedor(dataTableReader[Textos.Obtener(1086)].ToString(), dataTableReader[Textos.Obtener(906)].ToString(), dataTableReader[Textos.Obtener(1404)].ToString(), dataTableReader[Textos.Obtener(1468)].ToString(), dataTableReader[Textos.Obtener(1099)].ToString());
 				objpanel_Prov.ClickBoton += Proveedor_ClickBoton;
 				list.Add(objpanel_Prov);
-				num = checked(num + Numeros.Entero(2224));
+				contador = checked(contador + Numeros.Entero(2224));
 			}
 			panelProveedores.MostrarLista(list);
 		}
 
 		private void CargarSecciones()
 		{
-			int num = Numeros.Entero(2228);
+			int contador = Numeros.Entero(2228);
 			List<object> list = new List<object>();
 			DataTableReader dataTableReader = conexion.ConsultaBD_DataTableReader(Textos.Obtener(3793));
 			objpanel_Secc = new PanelTactil.ObjetoPanel();
-			int num2 = num % Numeros.Entero(2232);
+			int indiceColor = contador % Numeros.Entero(2232);
 			objpanel_Secc.VisibleLabel = Numeros.Entero(2236) != 0;
-			objpanel_Secc.ColorBoton = ObtenerColorBoton(num2);
+			objpanel_Secc.ColorBoton = ObtenerColorBoton(indiceColor);
 			objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2240);
 			objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
 			objpanel_Secc.ColorMarcoBoton = colorBorderForm;
@@ -141,7 +130,7 @@ namespace Productos
 			objpanel_Secc.Valor = DBNull.Value;
 			objpanel_Secc.ClickBoton += Seccion_ClickBoton;
 			list.Add(objpanel_Secc);
-			num = checked(num + Numeros.Entero(2260));
+			contador = checked(contador + Numeros.Entero(2260));
 			while (dataTableReader.Read())
 			{
 				objpanel_Secc = new PanelTactil.ObjetoPanel();
@@ -154,8 +143,8 @@ namespace Productos
 				}
 				else
 				{
-					num2 = num % Numeros.Entero(2276);
-					objpanel_Secc.ColorBoton = ObtenerColorBoton(num2);
+					indiceColor = contador % Numeros.Entero(2276);
+					objpanel_Secc.ColorBoton = ObtenerColorBoton(indiceColor);
 				}
 				objpanel_Secc.AlineacionTextoLabel = (ContentAlignment) Numeros.Entero(2280);
 				objpanel_Secc.ColorLetraLabel = lblTitulo.ForeColor;
@@ -167,7 +156,7 @@ namespace Productos
 				objpanel_Secc.Valor = new Seccion(dataTableReader[Textos.Obtener(1086)].ToString(), dataTableReader[Textos.Obtener(906)].ToString(), dataTableReader[Textos.Obtener(1404)].ToString(), dataTableReader[Textos.Obtener(1468)].ToString(), dataTableReader[Textos.Obtener(1099)].ToString());
 				objpanel_Secc.ClickBoton += Seccion_ClickBoton;
 				list.Add(objpanel_Secc);
-				num = checked(num + Numeros.Entero(2300));
+				contador = checked(contador + Numeros.Entero(2300));
 			}
 			panelSecciones.MostrarLista(list);
 		}
@@ -175,26 +164,25 @@ namespace Productos
 		private Color ObtenerColorBoton(object indice)
 		{
 			Color result = default(Color);
-			object left = indice;
-			if (Operators.ConditionalCompareObjectEqual(left,
+			if (Operators.ConditionalCompareObjectEqual(indice,
 					Numeros.Entero(2304),
 					Numeros.Entero(2308) != 0))
 			{
 				result = Color.Aquamarine;
 			}
-			else if (Operators.ConditionalCompareObjectEqual(left,
+			else if (Operators.ConditionalCompareObjectEqual(indice,
 					Numeros.Entero(2312),
 					Numeros.Entero(2316) != 0))
 			{
 				result = Color.Khaki;
 			}
-			else if (Operators.ConditionalCompareObjectEqual(left,
+			else if (Operators.ConditionalCompareObjectEqual(indice,
 					Numeros.Entero(2320),
 					Numeros.Entero(2324) != 0))
 			{
 				result = Color.Coral;
 			}
-			else if (Operators.ConditionalCompareObjectEqual(left,
+			else if (Operators.ConditionalCompareObjectEqual(indice,
 					Numeros.Entero(2328),
 					Numeros.Entero(2332) != 0))
 			{
@@ -205,40 +193,38 @@ namespace Productos
 
 		private void Proveedor_ClickBoton(object sender, object objeto)
 		{
-			PanelTactil.ObjetoPanel objetoPanel = new PanelTactil.ObjetoPanel();
-			objetoPanel = (PanelTactil.ObjetoPanel) objeto;
-			string text;
-			if ((object) objetoPanel.Valor == DBNull.Value)
+			PanelTactil.ObjetoPanel objetoPanel = (PanelTactil.ObjetoPanel) objeto;
+			string idProveedor;
+			if (objetoPanel.Valor == DBNull.Value)
 			{
-				text = Textos.Obtener(1182);
+				idProveedor = Textos.Obtener(1182);
 				lblFiltro.Text = Textos.Obtener(81);
 			}
 			else
 			{
 				Proveedor proveedor = (Proveedor) objetoPanel.Valor;
-				text = proveedor.id;
+				idProveedor = proveedor.id;
 				lblFiltro.Text = proveedor.nombre;
 			}
-			int num = generalprincipal.Filtrar_DataGridView(Textos.Obtener(1182), text, bs_ProdConSinStock, grid_Productos);
+			generalprincipal.Filtrar_DataGridView(Textos.Obtener(1182), idProveedor, bs_ProdConSinStock, grid_Productos);
 		}
 
 		private void Seccion_ClickBoton(object sender, object objeto)
 		{
-			PanelTactil.ObjetoPanel objetoPanel = new PanelTactil.ObjetoPanel();
-			objetoPanel = (PanelTactil.ObjetoPanel) objeto;
-			string text;
-			if ((object) objetoPanel.Valor == DBNull.Value)
+			PanelTactil.ObjetoPanel objetoPanel = (PanelTactil.ObjetoPanel) objeto;
+			string idSeccion;
+			if (objetoPanel.Valor == DBNull.Value)
 			{
-				text = Textos.Obtener(1182);
+				idSeccion = Textos.Obtener(1182);
 				lblFiltro.Text = Textos.Obtener(81);
 			}
 			else
 			{
 				Seccion seccion = (Seccion) objetoPanel.Valor;
-				text = seccion.id;
+				idSeccion = seccion.id;
 				lblFiltro.Text = seccion.nombre;
 			}
-			int num = generalprincipal.Filtrar_DataGridView(text, Textos.Obtener(1182), bs_ProdConSinStock, grid_Productos);
+			generalprincipal.Filtrar_DataGridView(idSeccion, Textos.Obtener(1182), bs_ProdConSinStock, grid_Productos);
 		}
 
 		internal Label lblTitulo, Label8, Label7, Label15, lblFiltro;

@@ -143,9 +143,7 @@ namespace Productos
             CargaNombreBotones();
             generalprincipal.CargarComboSecciones(_conexion, cbSeccion, ref estamosEnMemoria);
             generalprincipal.CargarComboProveedores(_conexion, cbProveedor, ref estamosEnMemoria);
-            DataGridView grid = grid_Productos;
-            generalprincipal.cargarGridProductos(_conexion, ref grid, ref bs_ProdConSinStock, false, true, nombreBD == "Productos" | nombreBD == "Eventos", false, false);
-            grid_Productos = grid;
+            generalprincipal.cargarGridProductos(_conexion, ref grid_Productos, ref bs_ProdConSinStock, false, true, nombreBD == "Productos" | nombreBD == "Eventos", false, false);
             CambiosPrograma();
             MostrarProducto();
             if (masDeUnProyectoBBDD == true)
