@@ -60,7 +60,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J1_ArrancaYMuestraElPrimerProducto()
+		public void ArrancaYMuestraElPrimerProducto()
 		{
 			using (frm_Principal f = Abrir())
 			{
@@ -78,7 +78,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J1_SinSegundoImpuestoNiCapaDeRed()
+		public void SinSegundoImpuestoNiCapaDeRed()
 		{
 			Valor("update empresa set masdeunproyecto=0; delete from cr.productos_CR");
 			try
@@ -93,7 +93,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J2_AbiertaDesdeOtroProgramaEnSuIdioma()
+		public void AbiertaDesdeOtroProgramaEnSuIdioma()
 		{
 			var conexion = new Principal().ObtenerConexionManual();
 			using (var f = new frm_Principal(conexion, "D:", "CPU", new Redimensionar(conexion, "D:", "CPU"), "EN"))
@@ -108,7 +108,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J3_SiguienteAvanzaHastaElUltimo()
+		public void SiguienteAvanzaHastaElUltimo()
 		{
 			using (frm_Principal f = Abrir())
 			{
@@ -123,7 +123,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J4_BuscarProductoQuitaElFiltroYLoMuestra()
+		public void BuscarProductoQuitaElFiltroYLoMuestra()
 		{
 			using (frm_Principal f = Abrir())
 			{
@@ -146,7 +146,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J5_FiltraPorProveedorYSeccion()
+		public void FiltraPorProveedorYSeccion()
 		{
 			using (frm_Principal f = Abrir())
 			{
@@ -163,7 +163,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J5_FiltroSinProductosDejaLaListaVacia()
+		public void FiltroSinProductosDejaLaListaVacia()
 		{
 			Valor("insert into proveedores values ('P9', '09', 'Sin ventas', '', '', null)");
 			try
@@ -182,7 +182,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J6_RecargarMarcaBorraLosCambiosDeEsteEquipoYRegistra()
+		public void RecargarMarcaBorraLosCambiosDeEsteEquipoYRegistra()
 		{
 			string disco = "", procesador = "";
 			new Principal().ObtenerDisco_Procesador(ref disco, ref procesador);
@@ -206,7 +206,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J7_AyudaAbreLaPaginaDeProductos()
+		public void AyudaAbreLaPaginaDeProductos()
 		{
 			string visor = Path.Combine(Path.GetTempPath(), "visor" + Guid.NewGuid().ToString("N"));
 			File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.txt\"\n");
@@ -222,7 +222,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J8_ConfiguracionRegionalGuardaElPais()
+		public void ConfiguracionRegionalGuardaElPais()
 		{
 			try
 			{
@@ -251,7 +251,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J9_ProductoTextilBuscaSeccionesYProveedores()
+		public void ProductoTextilBuscaSeccionesYProveedores()
 		{
 			Ajuste("GestionConexion", "General", "baseDatos", "Empresa_24_9999_2023");
 			try
@@ -278,7 +278,7 @@ namespace Productos.Tests
 		}
 
 		[Fact]
-		public void J10_EscalaAlRedimensionarYSaleCerrandoInformes()
+		public void EscalaAlRedimensionarYSaleCerrandoInformes()
 		{
 			frm_Principal f = Abrir();
 			int ancho = f.grid_Productos.Width;
