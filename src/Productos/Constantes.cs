@@ -26,7 +26,7 @@ namespace Productos
 			0, 0, 1, 0, 2, 0, 3, 0
 		};
 
-		internal static int Entero(int offset) => (int)valores[(offset - 2092) / 4];
+		internal static int Entero(int offset) => (int)Real(offset);
 
 		internal static float Real(int offset) => valores[(offset - 2092) / 4];
 	}
